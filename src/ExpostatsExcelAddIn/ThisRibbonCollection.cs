@@ -1,0 +1,10 @@
+namespace ExpostatsExcelAddIn
+{
+    internal sealed class ThisRibbonCollection : Microsoft.Office.Tools.Ribbon.RibbonCollectionBase
+    {
+        internal ThisRibbonCollection(Microsoft.Office.Tools.Ribbon.RibbonFactory factory) : 
+                base(factory)
+        {
+        }
+    }
+}
